@@ -18,5 +18,5 @@ public struct Vector3 {
 }
 
 public struct Color {
-	public float r, g, b, a;
+	public float r, a;
 }
